@@ -197,6 +197,37 @@ namespace MCUMotorStudio
             return GetMotor(q[0]).ConfigDSOLog(q, a);
         }
 
+        bool GetDSOLogData(byte[] q, byte[] a)
+        {
+            return GetMotor(q[0]).GetDSOLogData(q, a);
+        }
+
+        /// <summary>
+        /// Board-wide settings: each keeps the request it was last sent.
+        /// </summary>
+        byte[] HsDSOConfig = new byte[0];
+        byte[] DemoState = new byte[0];
+
+        bool ConfigureHsDSO(byte[] q, byte[] a)
+        {
+            HsDSOConfig = (byte[])q.Clone();
+            a[0] = 0;
+            return true;
+        }
+
+        bool SetDemoState(byte[] q, byte[] a)
+        {
+            DemoState = (byte[])q.Clone();
+            a[0] = 0;
+            return true;
+        }
+
+        bool GetDemoState(byte[] q, byte[] a)
+        {
+            Buffer.BlockCopy(DemoState, 0, a, 0, Math.Min(DemoState.Length, a.Length));
+            return true;
+        }
+
         bool DoTurn(byte[] q, byte[] a)
         {
             return GetMotor(q[0]).DoTurn(q, a);

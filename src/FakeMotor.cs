@@ -461,6 +461,70 @@ namespace MCUMotorStudio
             return true;
         }
 
+        /// <summary>
+        /// The DSO set-up from ConfigDSOLog: the timestamp step and the buffer offsets of the logged
+        /// signals.
+        /// </summary>
+        private byte DsoSpread { get; set; }
+
+        private byte[ ] DsoOffsets { get; set; } = new byte[ 0 ];
+
+        public bool ConfigDSOLog(byte[] q, byte[] a)
+        {
+            // Request layout: q[1] is the spread, q[2] the signal count, then one offset a signal.
+            DsoSpread = q[1];
+            DsoOffsets = q.Skip(3).Take(q[2]).ToArray();
+            a[0] = 0;
+            return true;
+        }
+
+        public bool GetDSOLogData(byte[] q, byte[] a)
+        {
+            // Frames as store cuts them: sync 0x11, crc8 of the rest, missed count 0, UInt16
+            // timestamp, one Int16 a signal. As many whole frames as fit in a; the rest stays 0.
+            int size = 5 + DsoOffsets.Length * 2;
+            for (int f = 0; f + size <= a.Length; f += size)
+            {
+                ushort timeStamp = (ushort)(f / size * DsoSpread);
+                a[f] = 0x11;
+                a[f + 2] = 0;
+                Buffer.BlockCopy(BitConverter.GetBytes(timeStamp), 0, a, f + 3, 2);
+                for (int s = 0; s < DsoOffsets.Length; s++)
+                {
+                    // A sine wave a signal, shifted by its offset so the signals differ.
+                    short value = (short)(Math.Sin(Math.PI / 500d * timeStamp + DsoOffsets[s]) * short.MaxValue);
+                    Buffer.BlockCopy(BitConverter.GetBytes(value), 0, a, f + 5 + s * 2, 2);
+                }
+                a[f + 1] = new crc8().CrcUpdateOffset(0, a, f + 2, size - 2);
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// The position in pulses that DoLinearMotion moves and GetAbsolutePosition reports.
+        /// </summary>
+        private int AbsolutePosition { get; set; }
+
+        public bool DoLinearMotion(byte[] q, byte[] a)
+        {
+            // q[1..4] hold the Int32 pulse count.
+            AbsolutePosition += BitConverter.ToInt32(q, 1);
+            a[0] = 0;
+            return true;
+        }
+
+        public bool GetAbsolutePosition(byte[] q, byte[] a)
+        {
+            Buffer.BlockCopy(BitConverter.GetBytes(AbsolutePosition), 0, a, 0, 4);
+            return true;
+        }
+
+        public bool AbortLinearMotion(byte[] q, byte[] a)
+        {
+            a[0] = 0;
+            return true;
+        }
+
         public bool GetOneMotorParameter(byte[] q, byte[] a)
         {
             byte id = q[1];
