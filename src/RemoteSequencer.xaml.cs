@@ -112,9 +112,8 @@ namespace MCUMotorStudio
         }
 
         /// <summary>
-        /// The default list is a single Stop line; loading the last saved file may replace it.
-        /// doLoad runs before InitializeComponent and before Motor is set, so a stored file
-        /// containing torque functions reaches CanExecute with no Motor.
+        /// The default list is a single Stop line; Init loads the last saved file, which may
+        /// replace it, once Motor is known.
         /// </summary>
         public RemoteSequencer()
         {
@@ -122,8 +121,6 @@ namespace MCUMotorStudio
             // the program view, initialized using CollectionViewSource
             Program = CollectionViewSource.GetDefaultView(_Program);
 
-            // An empty or unreadable stored file name leaves the default list in place.
-            doLoad(Properties.Settings.Default.SequencerFilename);
             DataContext = this;
             InitializeComponent();
         }
@@ -152,8 +149,8 @@ namespace MCUMotorStudio
         }
 
         /// <summary>
-        /// Builds the entries the runner can execute. Needs Motor, MyStatistics and MyDSO set
-        /// beforehand. AcceptableFunctions is rebuilt from Data, but Data itself is appended to, so
+        /// Builds the entries the runner can execute, then loads the last saved program. Needs Motor,
+        /// MyStatistics, MyDSO and an UpdateStatusBar handler set beforehand. AcceptableFunctions is rebuilt from Data, but Data itself is appended to, so
         /// a second call adds duplicate entries and FirstOrDefault keeps using the first ones.
         /// </summary>
         public void Init()
@@ -198,6 +195,9 @@ namespace MCUMotorStudio
             {
                 AcceptableFunctions.Add(entry.Function);
             }
+
+            // An empty or unreadable stored file name leaves the default list in place.
+            doLoad(Properties.Settings.Default.SequencerFilename);
         }
 
         private bool StartMotor()
@@ -308,8 +308,8 @@ namespace MCUMotorStudio
         private void dispatcherTimer_Tick(object sender, EventArgs e)
         {
             var dt = sender as DispatcherTimer;
-            // The timer is stopped on entry and only restarted by a Wait line, so all lines up to
-            // the next Wait run back to back in this one tick.
+            // The timer is stopped on entry and only restarted by a Wait or Start_over line, so all
+            // lines up to the next of them run back to back in this one tick.
             dt.Stop();
 
             // read next line
@@ -345,13 +345,13 @@ namespace MCUMotorStudio
                 Grid1.UpdateLayout();                  // This is very important !!!
                 Grid1.ScrollIntoView(Grid1.SelectedItem);
 
-                // Start_over jumps back to line 0 within the same tick; a list made only of
-                // Start_over lines (or one with no Wait between) would loop here without returning
-                // to the dispatcher.
+                // Start_over goes back to line 0 on the next tick, so the window stays live and
+                // Start/Stop can end a program that never waits.
                 if (e0.Function == Function.Start_over)
                 {
                     i = 0;
-                    continue;
+                    dt.Start();
+                    return;
                 }
                 else if (e0.Function == Function.Stop)
                 {
@@ -491,8 +491,7 @@ namespace MCUMotorStudio
                 file.Dispose();
             }
             UpdateStatusBar(MainWindow.Translate("rs_msg_save_ok"));
-            // The saved file becomes the one loaded at the next construction, once settings are
-            // persisted.
+            // The saved file becomes the one loaded at the next start, once settings are persisted.
             Properties.Settings.Default.SequencerFilename = sfd.FileName;
         }
 
