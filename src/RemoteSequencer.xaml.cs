@@ -150,8 +150,9 @@ namespace MCUMotorStudio
 
         /// <summary>
         /// Builds the entries the runner can execute, then loads the last saved program. Needs Motor,
-        /// MyStatistics, MyDSO and an UpdateStatusBar handler set beforehand. AcceptableFunctions is rebuilt from Data, but Data itself is appended to, so
-        /// a second call adds duplicate entries and FirstOrDefault keeps using the first ones.
+        /// MyStatistics, MyDSO and an UpdateStatusBar handler set beforehand. AcceptableFunctions is
+        /// rebuilt from Data, but Data itself is appended to, so a second call adds duplicate entries
+        /// and FirstOrDefault keeps using the first ones.
         /// </summary>
         public void Init()
         {
