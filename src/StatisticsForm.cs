@@ -640,7 +640,7 @@ namespace MCUMotorStudio
             // Measure or MeasureWithExtendedProtocol.
             if (!Motor.hasTorqueControl)
             {
-                writer.WriteRow(new CsvRow { "Timestamp", "ActualSpeed", "SoftwareValue", "HallSensorValue", "LineEncoderValue" });
+                writer.WriteRow(new CsvRow { "Timestamp", "TargetSpeed", "ActualSpeed", "Current", "Torque" });
             }
             else
             {
