@@ -477,9 +477,10 @@ namespace MCUMotorStudio
             XmlSerializer writer = new XmlSerializer(typeof(List<RemoteSequencerLine>));
             // The file is created before serialising, so a failed save can leave a partial file
             // behind.
-            StreamWriter file = new StreamWriter(sfd.FileName);
+            StreamWriter file = null;
             try
             {
+                file = new StreamWriter(sfd.FileName);
                 writer.Serialize(file, _Program);
             }
             catch
@@ -489,7 +490,7 @@ namespace MCUMotorStudio
             }
             finally
             {
-                file.Dispose();
+                file?.Dispose();
             }
             UpdateStatusBar(MainWindow.Translate("rs_msg_save_ok"));
             // The saved file becomes the one loaded at the next start, once settings are persisted.

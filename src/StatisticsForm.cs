@@ -273,9 +273,11 @@ namespace MCUMotorStudio
                 return false;
 
             // Takes one reading at once; otherwise the first point would only appear after a full
-            // timer interval.
-            Measure();
+            // timer interval. A failed reading that stops on error leaves polling off.
             Active = true;
+            Measure();
+            if (!Active)
+                return false;
             UpdateStatusBar(MainWindow.Translate("ss_msg_started"));
             return true;
         }
@@ -333,8 +335,9 @@ namespace MCUMotorStudio
                 LineGraph graph = line.Item1;
                 ObservableDataSource<Point> source = line.Item2;
 
-                // Hidden lines are skipped so they do not stretch the Y range.
-                if (!MotorPlotter.Children.Contains(graph) || !source.Collection.Any())
+                // Hidden lines, and lines with no point in the window, are skipped so they do not
+                // stretch the Y range.
+                if (!MotorPlotter.Children.Contains(graph) || !source.Collection.Any(p => p.X >= lowTime))
                     continue;
 
                 // SkipWhile works here because samples are appended in timestamp order.
@@ -363,6 +366,9 @@ namespace MCUMotorStudio
             // the step is 60, so the bounds become -60 and 120.
             minY = (minY - (step - 1)) / step * step * scalePercent / 100;
             maxY = (maxY + (step - 1)) / step * step * scalePercent / 100;
+            // A flat signal on a multiple of step gets the band above it.
+            if (maxY == minY)
+                maxY += step;
 
             double firstX = CurrentDataSource.Collection.First().X;
             double lastX = CurrentDataSource.Collection.Last().X;
@@ -635,7 +641,16 @@ namespace MCUMotorStudio
 
             // The header is written before the writer is published under the lock, so no data row
             // can come before it.
-            var writer = new CsvFileWriter(dialog.FileName);
+            CsvFileWriter writer;
+            try
+            {
+                writer = new CsvFileWriter(dialog.FileName);
+            }
+            catch (Exception ex)
+            {
+                MainWindow.Problem(ex.Message);
+                return;
+            }
             // The header layout depends on the protocol in use and must match the rows written by
             // Measure or MeasureWithExtendedProtocol.
             if (!Motor.hasTorqueControl)

@@ -89,8 +89,8 @@ namespace MCUMotorStudio
                 if (d != buf[cur + 1])
                 {
                     CRCFailed++;
-                    // A failed frame is skipped whole, so no resync happens inside it.
-                    cur += 5 + (items * 2);
+                    // The sync byte may be a stray one, so the search goes on from the next byte.
+                    cur += 1;
                     continue;
                 }
 

@@ -45,7 +45,8 @@ namespace MCUMotorStudio.Tests
 
             Assert.Single(log);
             Assert.Equal(2, log[0].timestamp);
-            Assert.Equal(1u, s.SyncLost);
+            // One resync for the leading bytes, one past the broken frame's sync byte.
+            Assert.Equal(2u, s.SyncLost);
             Assert.Equal(1u, s.CRCFailed);
         }
 
